@@ -24,9 +24,7 @@ public class AdmobInterstitial : MonoBehaviour
     }
     public void Update()
     {
-        // The load check is queried every frame, before bol_ is tested, so the plugin is called
-        // each frame even after the ad has shown.
-        if (jo.Call<bool>("isInterstitialLoaded") && bol_)
+        if (bol_ && jo.Call<bool>("isInterstitialLoaded"))
         {
             // Cleared before display so the ad shows only once.
             bol_ = false;
